@@ -1,0 +1,1 @@
+create table if not exists users (userid integer primary key, username text, email text);
